@@ -1,0 +1,22 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Playbook
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// Starts at the main menu. Screens hide themselves when the user moves on, so the program
+        /// ends once no screen is visible; a closed role popup leaves its screen visible.
+        /// </summary>
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Idle += (sender, e) => { if (!Application.OpenForms.Cast<Form>().Any(f => f.Visible)) Application.Exit(); };
+            Application.Run(new Menyja_kryesore());
+        }
+    }
+}
