@@ -48,16 +48,17 @@ namespace Playbook.Permbajtje_Abuzive_Forms
 
         public void button1_Click(object sender, System.EventArgs e)
         {
-            // The popup is rebuilt on each click. Its border is fixed and it cannot be maximized,
-            // so every duty line must fit within 900 by 200 pixels.
+            // The popup is rebuilt on each click and sizes itself to its label. Its border is fixed
+            // and it cannot be maximized.
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(900, 200);
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "SOC Kombëtar";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;
             // Lines break only at the explicit newlines, because an AutoSize label grows wider
-            // instead of wrapping. A longer duty needs a manual break or a wider form.
+            // instead of wrapping, so the longest line sets the popup's width.
             label.Text = "a) Konfirmon përmbajtjen abuzive përmes analizimit të të dhënave dhe mbledhjes së informacionit nga sisteme inteligjente.\n" +
                          "b) Klasifikon incidentin bazuar në llojin, ashpërsinë dhe impaktin potencial të përmbajtjes.\n" +
                          "c) Njofton SOC sektoriale përkatëse dhe operatorët për identifikimin e përmbajtjes abuzive.";
@@ -79,7 +80,8 @@ namespace Playbook.Permbajtje_Abuzive_Forms
         {
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(900, 200);
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "SOC Sektorial";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;
@@ -100,7 +102,8 @@ namespace Playbook.Permbajtje_Abuzive_Forms
         {          
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(900, 200);
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "Operator";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;

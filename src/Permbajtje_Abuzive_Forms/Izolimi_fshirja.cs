@@ -6,7 +6,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
 {
     /// <summary>
     /// Screen for the isolation and removal step. It has the same layout and back navigation as the
-    /// identification screen, but its own duty texts and popup sizes.
+    /// identification screen, but its own duty texts.
     /// </summary>
     public class Izolimi_fshirja : Form
     {
@@ -37,11 +37,11 @@ namespace Playbook.Permbajtje_Abuzive_Forms
 
         public void button1_Click(object sender, System.EventArgs e)
         {
-            // Two duty lines fit the 900 by 200 popup. The border is fixed and maximizing is off,
-            // so text wider than this is cut off rather than revealing a larger window.
+            // The popup sizes itself to its label. The border is fixed and maximizing is off.
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(900, 200);
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "SOC Kombëtar";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;
@@ -60,11 +60,11 @@ namespace Playbook.Permbajtje_Abuzive_Forms
 
         public void button2_Click(object sender, System.EventArgs e)
         {
-            // This popup is wider, at 1200, because its first duty is longer. That duty is split
-            // by hand at a newline, and the continuation starts with a space.
+            // The first duty is split by hand at a newline, and the continuation starts with a space.
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(1200, 200);
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "SOC Sektorial";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;
@@ -84,11 +84,10 @@ namespace Playbook.Permbajtje_Abuzive_Forms
 
         public void button3_Click(object sender, System.EventArgs e)
         {
-            // Sized 1350 by 300 to hold nine text lines, including the longest sub-item. Adding a
-            // line or lengthening one means enlarging the form, since it cannot be resized.
             Form form = new Form();
             Label label = new Label();
-            form.Size = new System.Drawing.Size(1350, 300);    
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             form.Text = "Operator";
             form.FormBorderStyle = FormBorderStyle.FixedSingle;
             form.MaximizeBox = false;

@@ -38,11 +38,12 @@ public class Zbulimi : Form
 
     public void button1_Click(object sender, EventArgs e)
     {
-        // The size is fixed and the label does not wrap, so the explicit line breaks in the text
-        // keep each duty within 1100 pixels. Longer text needs another break or a larger Size.
+        // The dialog sizes itself to its label, which does not wrap, so the longest line between
+        // the explicit line breaks sets its width.
         Form form = new Form
         {
-            Size = new Size(1100, 200),
+            AutoSize = true,
+            AutoSizeMode = AutoSizeMode.GrowAndShrink,
             Text = "SOC Kombëtar"
         };
         Label label = new Label();
@@ -65,7 +66,8 @@ public class Zbulimi : Form
     {
         Form form = new Form
         {
-            Size = new Size(1100, 200),
+            AutoSize = true,
+            AutoSizeMode = AutoSizeMode.GrowAndShrink,
             Text = "SOC Sektorial"
         };
         Label label = new Label();
@@ -84,11 +86,10 @@ public class Zbulimi : Form
 
     public void button3_Click(object sender, EventArgs e)
     {
-        // This dialog is wider (1350) than the other two because the operator's lines are still
-        // longer after their manual breaks.
         Form form = new Form
         {
-            Size = new Size(1350, 200),
+            AutoSize = true,
+            AutoSizeMode = AutoSizeMode.GrowAndShrink,
             Text = "Operator"
         };
         Label label = new Label();
