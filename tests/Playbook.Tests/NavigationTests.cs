@@ -19,7 +19,9 @@ namespace Playbook.Tests
         [InlineData("button8", typeof(Te_tjera))]
         public void MainMenuShowsEachCategoryOverview(string button, Type overview)
         {
-            ClickTo(Show(typeof(Menyja_kryesore)), button, overview);
+            Form menu = Show(typeof(Menyja_kryesore));
+            Form shown = ClickTo(menu, button, overview);
+            Assert.Equal(shown.Controls["label1"].Text, menu.Controls[button].Text);
         }
 
         public static IEnumerable<object[]> Overviews => new[]
