@@ -9,7 +9,7 @@ namespace Playbook
     /// A screen that only leads to other screens: the main menu, the category overviews and the
     /// malware screens. It has the phase screens' look: a heading, one flat button per screen it
     /// leads to (button1, button2, ...), and the arrow button5 back where it has one. Each button
-    /// hides this screen and shows a new instance of its target, as the phase screens' own back
+    /// closes this screen and shows a new instance of its target, as the phase screens' own back
     /// buttons do.
     /// </summary>
     public class Menyja : Form
@@ -24,7 +24,7 @@ namespace Playbook
 
         public void Open(Func<Form> next)
         {
-            this.Hide();
+            this.Close();
             Form nextpage = next();
             nextpage.Show();
         }

@@ -7,8 +7,9 @@ namespace Playbook
     internal static class Program
     {
         /// <summary>
-        /// Starts at the main menu. Screens hide themselves when the user moves on, so the program
-        /// ends once no screen is visible; a closed role popup leaves its screen visible.
+        /// Starts at the main menu. Screens close themselves when the user moves on, so no screen
+        /// is the main one: the program ends once no screen is visible; a closed role popup leaves
+        /// its screen visible.
         /// </summary>
         [STAThread]
         public static void Main()
@@ -16,7 +17,8 @@ namespace Playbook
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Idle += (sender, e) => { if (!Application.OpenForms.Cast<Form>().Any(f => f.Visible)) Application.Exit(); };
-            Application.Run(new Menyja_kryesore());
+            new Menyja_kryesore().Show();
+            Application.Run();
         }
     }
 }

@@ -22,12 +22,12 @@ namespace Playbook.Dobesite_Forms
         }
 
         /// <summary>
-        /// Back button. Hide keeps this instance alive, and each click builds a new Dobesite menu
+        /// Back button. Close disposes this instance, and each click builds a new Dobesite menu
         /// rather than returning to an earlier one.
         /// </summary>
         public void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Dobesite form = new Dobesite();
             form.Show();
         }
@@ -75,7 +75,7 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
             messageLabel.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
                            "b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +
                            "c) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";

@@ -62,7 +62,7 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
         }
 
         /// <summary>
@@ -140,16 +140,16 @@ namespace Playbook.Dobesite_Forms
             parentForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the parent form modally
-            parentForm.ShowDialog();
+            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
         }
 
         /// <summary>
-        /// Back button. This screen is only hidden and stays in memory, and a new Dobesite menu is
+        /// Back button. This screen is closed, which disposes it, and a new Dobesite menu is
         /// created on each click.
         /// </summary>
         public void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Dobesite form = new Dobesite();
             form.Show();
         }

@@ -63,7 +63,7 @@ namespace Playbook.Eksfiltrimi_Forms
             // ShowDialog without an owner takes the active window as owner, so CenterParent
             // centres the window over this page. The call blocks until the window is closed.
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button2_Click(object sender, EventArgs e)
@@ -85,7 +85,7 @@ namespace Playbook.Eksfiltrimi_Forms
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
@@ -107,14 +107,14 @@ namespace Playbook.Eksfiltrimi_Forms
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button5_Click(object sender, EventArgs e)
         {
-            // This page is hidden, not closed, and a new overview instance is created on every
+            // This page is closed, which disposes it, and a new overview instance is created on every
             // click.
-            Hide();
+            Close();
             Eksfiltrimi eksfiltrimi = new Eksfiltrimi();
             eksfiltrimi.Show();
         }

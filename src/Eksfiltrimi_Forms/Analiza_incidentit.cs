@@ -61,7 +61,7 @@ namespace Playbook.Eksfiltrimi_Forms
             form.StartPosition = FormStartPosition.CenterParent;
             // The window is modal. This page stays blocked until the window is closed, and it is
             // centred over the active window.
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button2_Click(object sender, EventArgs e)
@@ -83,7 +83,7 @@ namespace Playbook.Eksfiltrimi_Forms
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
@@ -107,14 +107,14 @@ namespace Playbook.Eksfiltrimi_Forms
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button5_Click(object sender, EventArgs e)
         {
-            // Hides this page rather than closing it, then shows a newly created overview each
+            // Closes this page, which disposes it, then shows a newly created overview each
             // time.
-            Hide();
+            Close();
             Eksfiltrimi eksfiltrimi = new Eksfiltrimi();
             eksfiltrimi.Show();
         }

@@ -61,7 +61,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 			// ShowDialog with no owner takes the active window as owner, so CenterParent centres
 			// the dialog over this screen. ShowDialog blocks until the dialog is closed.
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 		}
 		
 		public void button2_Click(System.Object sender, EventArgs e) {
@@ -89,7 +89,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 			new1.BackColor = ColorTranslator.FromHtml("#292c33");
 			new2.ForeColor = Color.White;
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 		}
 		
 		public void button3_Click(System.Object sender, EventArgs e) {
@@ -119,15 +119,15 @@ namespace Playbook.Eksfiltrimi_Forms {
 			new1.BackColor = ColorTranslator.FromHtml("#292c33");
 			new2.ForeColor = Color.White;
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 		}
 		
 		/// <summary>
-		/// Hide keeps this form alive rather than closing it. Each click creates a fresh
+		/// Close disposes this form. Each click creates a fresh
 		/// Eksfiltrimi.
 		/// </summary>
 		public void button4_Click(System.Object sender, EventArgs e) {
-			this.Hide();
+			this.Close();
 			var new1 = new Eksfiltrimi();
 			new1.Show();
 		}

@@ -49,7 +49,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 			new1.BackColor = ColorTranslator.FromHtml("#292c33");
 			new2.ForeColor = Color.White;
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 		}
 		
 		public void button2_Click(System.Object sender, EventArgs e) {
@@ -71,7 +71,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 			new1.BackColor = ColorTranslator.FromHtml("#292c33");
 			new2.ForeColor = Color.White;
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 		}
 		
 		/// <summary>
@@ -97,18 +97,18 @@ namespace Playbook.Eksfiltrimi_Forms {
 			new1.BackColor = ColorTranslator.FromHtml("#292c33");
 			new2.ForeColor = Color.White;
 			new1.StartPosition = FormStartPosition.CenterParent;
-			new1.ShowDialog();
+			using (new2.Font) using (new1) new1.ShowDialog();
 			new2.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
 				"b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +
 				"c) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
 		}
 		
 		/// <summary>
-		/// The back arrow hides this screen without disposing it and opens a new Eksfiltrimi every
+		/// The back arrow closes, and so disposes, this screen and opens a new Eksfiltrimi every
 		/// time.
 		/// </summary>
 		public void button5_Click(System.Object sender, EventArgs e) {
-			this.Hide();
+			this.Close();
 			var new1 = new Eksfiltrimi();
 			new1.Show();
 		}

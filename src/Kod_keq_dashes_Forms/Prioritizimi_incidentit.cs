@@ -60,7 +60,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             val.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks until the popup is closed, so this screen cannot be used while it
             // is open.
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             val.BackColor = Color.FromArgb(41, 44, 51);
             val2.ForeColor = Color.White;
             val.StartPosition = FormStartPosition.CenterParent;
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
         }
 
         /// <summary>
@@ -111,15 +111,15 @@ namespace Playbook.Kod_keq_dashes_Forms
             val.BackColor = Color.FromArgb(41, 44, 51);
             val2.ForeColor = Color.White;
             val.StartPosition = FormStartPosition.CenterParent;
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
             val2.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\nb) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\nc) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
         }
 
         public void button5_Click(object sender, EventArgs e)
         {
-            // Hide keeps this form alive rather than closing it, and each click creates a new
+            // Close disposes this form, and each click creates a new
             // overview instance.
-            this.Hide();
+            this.Close();
             Kod_keqdashes val = new Kod_keqdashes();
             val.Show();
         }

@@ -39,9 +39,9 @@ namespace Playbook.Kod_keq_dashes_Forms
 
         public void button5_Click(object sender, EventArgs e)
         {
-            // Hide keeps this form alive rather than closing it, and each click creates a new
+            // Close disposes this form, and each click creates a new
             // overview instance.
-            this.Hide();
+            this.Close();
             Kod_keqdashes val = new Kod_keqdashes();
             val.Show();
         }
@@ -70,7 +70,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             val2.ForeColor = Color.White;
             val.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks until the popup is closed and centres it over its owner.
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             val.BackColor = Color.FromArgb(41, 44, 51);
             val2.ForeColor = Color.White;
             val.StartPosition = FormStartPosition.CenterParent;
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             val.BackColor = Color.FromArgb(41, 44, 51);
             val2.ForeColor = Color.White;
             val.StartPosition = FormStartPosition.CenterParent;
-            val.ShowDialog();
+            using (val2.Font) using (val) val.ShowDialog();
         }
 
         public void Regjistrimi_Load_1(object sender, EventArgs e)

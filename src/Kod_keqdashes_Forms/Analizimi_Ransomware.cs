@@ -17,9 +17,9 @@ namespace Playbook.Kod_keqdashes_Forms
         }
         private void button5_Click(object sender, EventArgs e)
         {
-            // Hides instead of closing, so this form stays in memory after navigation; each click
-            // also builds a fresh Analiza_incidentit rather than reusing one.
-            this.Hide(); 
+            // Closes, and so disposes, this form; each click also builds a fresh Analiza_incidentit
+            // rather than reusing one.
+            this.Close(); 
             Kod_keq_dashes_Forms.Analiza_incidentit analiza = new Kod_keq_dashes_Forms.Analiza_incidentit();
             
             analiza.Show();
@@ -67,7 +67,7 @@ f) Përditëson databazën kombëtare të indikatorëve të komprometimit (IoCs)
         alert.StartPosition = FormStartPosition.CenterParent;
 
         // Modal, so this screen takes no input until the pop-up is closed.
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
     }
 
     public void button2_Click(object sender, EventArgs e)
@@ -99,7 +99,7 @@ d) Analizon mesazhet ku kërkohet shpërblim për ransomware-it (ransom note) p�
 
         alert.StartPosition = FormStartPosition.CenterParent;
 
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
     }
     public void button3_Click(object sender, EventArgs e) 
     {
@@ -131,7 +131,7 @@ c) Kryen analizën e disqeve për të identifikuar sektorët e modifikuar ose t�
 
         alert.StartPosition = FormStartPosition.CenterParent;
 
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
 
     }
     }

@@ -17,9 +17,9 @@ namespace Playbook.Kod_keqdashes_Forms
         }
         private void button5_Click(object sender, EventArgs e)
         {
-            // This form is only hidden, not closed, and a new Identifikimi_incidentit is created
+            // This form is closed, which disposes it, and a new Identifikimi_incidentit is created
             // on every click.
-            this.Hide(); 
+            this.Close(); 
             Kod_keq_dashes_Forms.Identifikimi_incidentit identifikimi = new Kod_keq_dashes_Forms.Identifikimi_incidentit();
             
             identifikimi.Show();
@@ -60,7 +60,7 @@ c) Njofton SOC-un sektorial dhe operatorët për identifikimin e variantit të r
         alert.StartPosition = FormStartPosition.CenterParent;
 
         // Blocks until the pop-up closes, so this screen can show only one duty list at a time.
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
     }
 
     public void button2_Click(object sender, EventArgs e)
@@ -89,7 +89,7 @@ b) Punon ngushtë me operatorët për të identifikuar pikën fillestare të inf
 
         alert.StartPosition = FormStartPosition.CenterParent;
 
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
     }
     public void button3_Click(object sender, EventArgs e) 
     {
@@ -123,7 +123,7 @@ c) Raporton të dhëna të detajuara mbi incidentin, duke përfshirë log-e, kop
 
         alert.StartPosition = FormStartPosition.CenterParent;
 
-        alert.ShowDialog();
+        using (multilineLabel.Font) using (alert) alert.ShowDialog();
 
     }
     }

@@ -36,12 +36,12 @@ namespace Playbook.Permbajtje_Abuzive_Forms
         }
 
         /// <summary>
-        /// Hides rather than closes this screen, so this instance stays alive. A new menu form is
+        /// Closes this screen, which disposes this instance. A new menu form is
         /// created on every return instead of reusing one.
         /// </summary>
         public void button5_Click(object sender, System.EventArgs e)
         {
-            Hide();
+            Close();
             Permbajtje_abuzive Permbajtje_abuzive = new Permbajtje_abuzive();
             Permbajtje_abuzive.Show();
         }
@@ -73,7 +73,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             // time, so CenterParent centers the popup over it. The call blocks until the popup is
             // closed.
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();  
+            using (label.Font) using (form) form.ShowDialog();  
         }
 
         public void button2_Click(object sender, System.EventArgs e)
@@ -95,7 +95,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             form.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             label.ForeColor = System.Drawing.Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button3_Click(object sender, System.EventArgs e)
@@ -117,7 +117,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             form.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             label.ForeColor = System.Drawing.Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
 

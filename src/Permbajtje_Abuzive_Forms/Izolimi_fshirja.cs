@@ -54,7 +54,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             form.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             label.ForeColor = System.Drawing.Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
 
         }
 
@@ -79,7 +79,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             form.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             label.ForeColor = System.Drawing.Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button3_Click(object sender, System.EventArgs e)
@@ -110,16 +110,16 @@ namespace Playbook.Permbajtje_Abuzive_Forms
             form.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             label.ForeColor = System.Drawing.Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
-        /// Hides this screen and opens a new content menu, as the identification screen does. This
-        /// hidden instance is not reused.
+        /// Closes this screen and opens a new content menu, as the identification screen does. This
+        /// closed instance is disposed.
         /// </summary>
         public void button5_Click(object sender, System.EventArgs e)
         {
-            Hide();
+            Close();
             Permbajtje_abuzive Permbajtje_abuzive = new Permbajtje_abuzive();
             Permbajtje_abuzive.Show();
         }

@@ -59,7 +59,7 @@ public class Zbulimi : Form
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
         // ShowDialog blocks this menu until the dialog is closed.
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     public void button2_Click(object sender, EventArgs e)
@@ -81,7 +81,7 @@ public class Zbulimi : Form
         form.BackColor = Color.FromArgb(41, 44, 51);
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     public void button3_Click(object sender, EventArgs e)
@@ -103,13 +103,13 @@ public class Zbulimi : Form
         form.BackColor = Color.FromArgb(41, 44, 51);
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     public void button5_Click(object sender, EventArgs e)
     {
-        // This menu is only hidden, not closed. Every press builds a new Permbajtje_abuzive.
-        Hide();
+        // This menu is closed, which disposes it. Every press builds a new Permbajtje_abuzive.
+        Close();
         Permbajtje_abuzive permbajtje_abuzive = new Permbajtje_abuzive();
         permbajtje_abuzive.Show();
     }

@@ -32,8 +32,8 @@ public class Aktiviteti_pas_incident_nderhyrje : Form
 
     private void button5_Click(object sender, EventArgs e)
     {
-        // This form is only hidden, not closed. Every press builds a new Nderhyrjet.
-        Hide();
+        // This form is closed, which disposes it. Every press builds a new Nderhyrjet.
+        Close();
         Nderhyrjet nderhyrjet = new Nderhyrjet();
         nderhyrjet.Show();
     }
@@ -60,7 +60,7 @@ public class Aktiviteti_pas_incident_nderhyrje : Form
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
         // ShowDialog blocks this menu until the dialog is closed.
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     public void button2_Click(object sender, EventArgs e)
@@ -82,7 +82,7 @@ public class Aktiviteti_pas_incident_nderhyrje : Form
         form.BackColor = Color.FromArgb(41, 44, 51);
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     public void button3_Click(object sender, EventArgs e)
@@ -106,7 +106,7 @@ public class Aktiviteti_pas_incident_nderhyrje : Form
         form.BackColor = Color.FromArgb(41, 44, 51);
         label.ForeColor = Color.White;
         form.StartPosition = FormStartPosition.CenterParent;
-        form.ShowDialog();
+        using (label.Font) using (form) form.ShowDialog();
     }
 
     private void Aktiviteti_pas_incident_nderhyrje_Load(object sender, EventArgs e)

@@ -28,12 +28,12 @@ namespace Playbook.Perpjekjet_per_nderhyrje
         }
 
         /// <summary>
-        /// Hide keeps this instance alive instead of closing it. A new Nderhyrjet is built on every
+        /// Closes and so disposes this instance. A new Nderhyrjet is built on every
         /// press, so the menu never keeps state from an earlier visit.
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
             Nderhyrjet n = new Nderhyrjet();
             n.Show();
         }
@@ -75,7 +75,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             // ShowDialog blocks this screen until the dialog closes. With no owner passed, the
             // active window becomes the owner, and CenterParent centres the dialog over it.
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         public void button2_Click(object sender, EventArgs e)
@@ -106,7 +106,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             form2.Text = "SOC Sektorial";
 
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
@@ -141,7 +141,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             form2.Text = "Operator";
 
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

@@ -28,12 +28,12 @@ namespace Playbook.Perpjekjet_per_nderhyrje
         }
 
         /// <summary>
-        /// The current screen is only hidden, not closed or disposed. Each press creates a fresh
-        /// Nderhyrjet, so every return opens a new menu instance.
+        /// The current screen is closed, which disposes it. Each press creates a fresh Nderhyrjet,
+        /// so every return opens a new menu instance.
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Nderhyrjet n = new Nderhyrjet();
             n.Show();
         }
@@ -79,7 +79,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             // ShowDialog blocks input to this screen until the dialog closes. Without an explicit
             // owner, the active window is used as owner, and CenterParent centres over it.
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         public void button2_Click(object sender, EventArgs e)
@@ -111,7 +111,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             form2.Text = "SOC Sektorial";
 
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
@@ -151,7 +151,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
             form2.Text = "Operator";
 
             form2.StartPosition = FormStartPosition.CenterParent;
-            form2.ShowDialog();
+            using (label2.Font) using (form2) form2.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

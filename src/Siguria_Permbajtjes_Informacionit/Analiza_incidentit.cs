@@ -64,7 +64,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             // ShowDialog blocks this screen until the box is closed. CenterParent centres it over
             // the window that is active at that moment.
             form1.StartPosition = FormStartPosition.CenterParent;
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
@@ -92,7 +92,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             form1.StartPosition = FormStartPosition.CenterParent;
 
 
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
 
         }
         public void button3_Click(object sender, EventArgs e)
@@ -120,15 +120,15 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             form1.BackColor = Color.FromArgb(41, 44, 51);
             label1.ForeColor = Color.White;
             form1.StartPosition = FormStartPosition.CenterParent;
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
 
         }
 
         public void button5_Click(object sender, EventArgs e)
         {
-            // The screen is hidden, not closed. A fresh menu form is created on every press, so
+            // The screen is closed, which disposes it. A fresh menu form is created on every press, so
             // the menu keeps no state from earlier visits.
-            this.Hide();
+            this.Close();
             Siguria_permbajtjes_informacionit siguria = new Siguria_permbajtjes_informacionit();
             siguria.Show();
         }

@@ -32,12 +32,12 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
         }
 
         /// <summary>
-        /// Hides this screen instead of closing it, then shows a newly created section menu each
+        /// Closes this screen, which disposes it, then shows a newly created section menu each
         /// time.
         /// </summary>
         public void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Siguria_permbajtjes_informacionit siguria = new Siguria_permbajtjes_informacionit();
             siguria.Show();
         }
@@ -72,7 +72,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             form1.StartPosition = FormStartPosition.CenterParent;
             // Modal, so this screen takes no input until the box is closed. The box centres on the
             // window active when it opens.
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
 
         }
 
@@ -102,7 +102,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             form1.StartPosition = FormStartPosition.CenterParent;
 
 
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
 
         }
 
@@ -131,7 +131,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             form1.BackColor = Color.FromArgb(41, 44, 51);
             label1.ForeColor = Color.White;
             form1.StartPosition = FormStartPosition.CenterParent;
-            form1.ShowDialog();
+            using (label1.Font) using (form1) form1.ShowDialog();
 
         }
 

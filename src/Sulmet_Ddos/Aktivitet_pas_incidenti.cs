@@ -65,7 +65,7 @@ namespace Playbook.Sulmet_Ddos
                 // ShowDialog() with no owner uses the active window, so the popup centres over
                 // this screen. The call blocks until the popup is closed.
                 form.StartPosition = FormStartPosition.CenterParent;
-                form.ShowDialog(); 
+                using (label.Font) using (form) form.ShowDialog(); 
         }
 
      
@@ -98,7 +98,7 @@ namespace Playbook.Sulmet_Ddos
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -130,7 +130,7 @@ namespace Playbook.Sulmet_Ddos
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
        
@@ -139,9 +139,9 @@ namespace Playbook.Sulmet_Ddos
 
         private void button5_Click(object sender, EventArgs e)
         {
-            // This form is hidden, not closed, so its instance stays alive. A new overview form is
+            // This form is closed, which disposes it. A new overview form is
             // created on every click.
-            this.Hide();
+            this.Close();
             Sulmet_ddos nextpage = new Sulmet_ddos();
             nextpage.Show();
         }

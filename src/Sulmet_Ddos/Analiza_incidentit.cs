@@ -65,7 +65,7 @@ namespace Playbook.Sulmet_Ddos
                 form.StartPosition = FormStartPosition.CenterParent;
                 // The popup centres over the active window, which is this screen, and ShowDialog
                 // blocks until the popup is closed.
-                form.ShowDialog();
+                using (label.Font) using (form) form.ShowDialog();
                
             }
         
@@ -96,7 +96,7 @@ namespace Playbook.Sulmet_Ddos
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -132,7 +132,7 @@ namespace Playbook.Sulmet_Ddos
             form.BackColor = Color.FromArgb(41, 44, 51);
             label.ForeColor = Color.White;
             form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
        
@@ -143,9 +143,9 @@ namespace Playbook.Sulmet_Ddos
 
         private void button5_Click(object sender, EventArgs e)
         {
-            // This form is hidden rather than closed, so it stays in memory. Each click creates a
+            // This form is closed, which disposes it. Each click creates a
             // new overview form.
-            this.Hide();
+            this.Close();
             Sulmet_ddos nextpage = new Sulmet_ddos();
             nextpage.Show();
         }

@@ -16,7 +16,7 @@ namespace Playbook.Sulmet_Ddos
         }
         public void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Sulmet_ddos t = new Sulmet_ddos();
             t.Show();
         }
@@ -45,7 +45,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
@@ -69,7 +69,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
@@ -94,7 +94,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
         }
 
         public void Regjistrimi_Load_1(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace Playbook.Sulmet_Ddos
         }
         public void button5_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Sulmet_ddos t = new Sulmet_ddos();
             t.Show();
         }
@@ -42,7 +42,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
@@ -66,7 +66,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
         }
         public void button3_Click(object sender, EventArgs e)
         {
@@ -90,7 +90,7 @@ namespace Playbook.Sulmet_Ddos
             materialForm.BackColor = Color.FromArgb(41, 44, 51);
             materialText.ForeColor = Color.White;
             materialForm.StartPosition = FormStartPosition.CenterParent;
-            materialForm.ShowDialog();
+            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
             materialText.Text =
                     "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
                     "b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +

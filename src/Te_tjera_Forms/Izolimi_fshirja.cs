@@ -96,7 +96,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
         }
 
         // Event handler for when the second button is clicked
@@ -149,7 +149,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
         }
 
         // Event handler for when the third button is clicked
@@ -200,16 +200,16 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
         }
 
 
         //Kthehu tek menyja kryesore:
         public void button5_Click(object sender, EventArgs e)
         {
-            // This screen is hidden, not closed, and every click creates a fresh Te_tjera menu
+            // This screen is closed, which disposes it, and every click creates a fresh Te_tjera menu
             // instead of reusing an existing one.
-            this.Hide();
+            this.Close();
             var Te_tjera = new Te_tjera();
             Te_tjera.Show();
         }

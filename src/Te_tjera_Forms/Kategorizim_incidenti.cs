@@ -44,9 +44,9 @@ namespace Playbook.Te_tjera_Forms
         //Kthehu tek menyja kryesore:
         public void button5_Click(object sender, EventArgs e)
         {
-            // Hides this screen rather than closing it and opens a new Te_tjera instance on every
+            // Closes this screen, which disposes it, and opens a new Te_tjera instance on every
             // click.
-            this.Hide();
+            this.Close();
             var Te_tjera = new Te_tjera();
             Te_tjera.Show();
         }
@@ -103,7 +103,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
         }
 
         // Event handler for when the second button is clicked
@@ -154,7 +154,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
         }
 
         // Event handler for when the third button is clicked
@@ -208,7 +208,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.StartPosition = FormStartPosition.CenterParent;
 
             // Show the form as a dialog
-            informationDisplayForm.ShowDialog();
+            using (informationLabel.Font) using (informationDisplayForm) informationDisplayForm.ShowDialog();
 
             informationLabel.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar." + "\n" +
                 "b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale." + "\n" +

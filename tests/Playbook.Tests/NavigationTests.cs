@@ -20,8 +20,9 @@ namespace Playbook.Tests
         public void MainMenuShowsEachCategoryOverview(string button, Type overview)
         {
             Form menu = Show(typeof(Menyja_kryesore));
+            string text = menu.Controls[button].Text;
             Form shown = ClickTo(menu, button, overview);
-            Assert.Equal(shown.Controls["label1"].Text, menu.Controls[button].Text);
+            Assert.Equal(shown.Controls["label1"].Text, text);
         }
 
         public static IEnumerable<object[]> Overviews => new[]
@@ -40,16 +41,16 @@ namespace Playbook.Tests
         [MemberData(nameof(Overviews))]
         public void OverviewShowsEachPhaseInOrderAndArrowShowsMainMenu(Type overview, Type[] phases)
         {
-            Form shown = Show(overview);
             for (int i = 0; i < phases.Length; i++)
             {
+                Form shown = Show(overview);
+                string text = shown.Controls["button" + (i + 1)].Text;
                 Form phase = ClickTo(shown, "button" + (i + 1), phases[i]);
                 // The phase button's text is the heading of the screen it opens.
-                Assert.Equal(phase.Controls["label1"].Text, shown.Controls["button" + (i + 1)].Text);
+                Assert.Equal(phase.Controls["label1"].Text, text);
                 phase.Dispose();
-                shown.Show();
             }
-            ClickTo(shown, "button5", typeof(Menyja_kryesore));
+            ClickTo(Show(overview), "button5", typeof(Menyja_kryesore));
         }
 
         [Theory]
@@ -60,13 +61,13 @@ namespace Playbook.Tests
             Form shown = Show(screen);
             Assert.Equal("Ransomware", shown.Controls["button1"].Text);
             ClickTo(shown, "button1", ransomware).Dispose();
-            shown.Show();
-            ClickTo(shown, "button5", typeof(Kod_keqdashes));
+            ClickTo(Show(screen), "button5", typeof(Kod_keqdashes));
         }
 
         /// <summary>
-        /// Runs the program's own start. Screens only hide themselves, so the program must end
-        /// once the showing screen is closed, and not when a role popup is closed.
+        /// Runs the program's own start. No screen is the main one, so the program must end once
+        /// the showing screen is closed, and not when a screen closes to show the next one or a
+        /// role popup is closed.
         /// </summary>
         [Fact]
         public void ProgramEndsWhenTheShowingScreenClosesButNotWhenAPopupCloses()
