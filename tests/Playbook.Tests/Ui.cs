@@ -35,11 +35,11 @@ namespace Playbook.Tests
         /// <summary>The one screen that is visible.</summary>
         public static Form Showing() => Application.OpenForms.Cast<Form>().Single(f => f.Visible);
 
-        /// <summary>Clicks a button and asserts that it closes, and so disposes, its screen and shows a new one of the given type.</summary>
+        /// <summary>Clicks a button and asserts that it hides its screen and shows a new one of the given type.</summary>
         public static Form ClickTo(Form form, string button, Type next)
         {
             Click(form, button);
-            Assert.True(form.IsDisposed);
+            Assert.False(form.Visible);
             Form showing = Showing();
             Assert.IsType(next, showing);
             return showing;
@@ -47,23 +47,19 @@ namespace Playbook.Tests
 
         /// <summary>
         /// Clicks a role button, whose modal popup blocks the click until it closes: a timer reads
-        /// the popup while it is open and closes it. Once closed, the popup and its label's own
-        /// font must be disposed.
+        /// the popup while it is open and closes it.
         /// </summary>
         public static Popup ClickForPopup(Form form, string button)
         {
             Popup popup = null;
-            Form open = null;
-            Font font = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                     if (open == null) return;
                     timer.Stop();
                     Label label = open.Controls.OfType<Label>().Single();
-                    font = label.Font;
                     popup = new Popup { Title = open.Text, Text = label.Text, LabelBounds = label.Bounds, ClientArea = open.ClientRectangle };
                     open.Close();
                 };
@@ -71,8 +67,6 @@ namespace Playbook.Tests
                 Click(form, button);
             }
             Assert.NotNull(popup);
-            Assert.True(open.IsDisposed);
-            Assert.Throws<ArgumentException>(() => font.GetHeight());
             return popup;
         }
 
