@@ -38,7 +38,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button1_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -48,8 +48,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             // With AutoSize on, the label does not wrap, so the longest line sets the pop-up's
             // width. Break long duties with "\n" to keep it narrow.
@@ -61,21 +61,21 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
             // Same dark shade as this screen's background in the designer, so the pop-up matches
             // the screen behind it.
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
             // ShowDialog gets no owner, so the active window, this screen, becomes the parent it
             // is centred over.
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button2_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -94,8 +94,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             messageLabel.Text = "a) Lehtësoni rikuperimin e shërbimeve specifike sektoriale, duke prioritizuar zonat më kritike dhe të prekura.\n" +
                            "b) Mbështetni operatorët në rikthimin e shërbimeve në kapacitetin e plotë operacional.\n" +
@@ -104,17 +104,17 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button3_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -133,8 +133,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             messageLabel.Text = "a) Fillon procesin e rikuperimit për shërbimet e prekura nga vulnerabilitetet e identifikuara, duke ndjekur planet e rikuperimit të vendosura.\n" +
                            "b) Merr masa për sistemet e cilësuara si “pa mbështetje” (end-of-life), si fortifikimi i tyre ose micro-segmentimi në rrjet.\n" +
@@ -144,17 +144,17 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
             messageLabel.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
                            "b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +
                            "c) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";

@@ -26,7 +26,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button1_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -36,8 +36,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             // The label does not wrap while AutoSize is on, so these lines set the pop-up's width.
             // The second line is the longest, so the pop-up is as wide as that line.
@@ -49,20 +49,20 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
             // Matches the screen's own background colour set in the designer.
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
             // With no owner passed to ShowDialog, the active window becomes the owner, so the
             // pop-up centres over this screen.
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button2_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -80,8 +80,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             messageLabel.Text = "a) Kryeni skanime sektoriale për të zbuluar dobësitë në sisteme, programe dhe në rrjet.\n" +
                            "b) Ndan vulnerabilitetet e zbuluara me SOC-un kombëtar dhe SOC-et e tjera sektoriale për një përgjigje të koordinuar.\n" +
@@ -90,17 +90,17 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Playbook.Dobesite_Forms
         /// </summary>
         public void button3_Click(object sender, EventArgs e)
         {
-            Form parentForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink, // Adjusts form size based on content
@@ -119,8 +119,8 @@ namespace Playbook.Dobesite_Forms
             // Create the label for the message
             Label messageLabel = new Label();
             // Apply the custom border style
-            parentForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            parentForm.MaximizeBox = false; // Optional: Disable the maximize button
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false; // Optional: Disable the maximize button
 
             messageLabel.Text = "a) Përdor mjete të automatizuara për të kryer skanime periodike të infrastrukturës për të zbuluar vulnerabilitete të mundshme në sistemet dhe aplikacionet e përdorura.\n" +
                            "b) Monitoron rrjetin për aktivitetet të dyshimtë nga aktorët keqdashës, dhe evidenton përpjekjet për të shfrytëzuar vulnerabilitetet ekzistuese.\n" +
@@ -130,17 +130,17 @@ namespace Playbook.Dobesite_Forms
             messageLabel.AutoSize = true;
             messageLabel.Location = new Point(20, 20); // Adjust spacing as needed
 
-            // Add the label to the parent form
-            parentForm.Controls.Add(messageLabel);
+            // Add the label to the popup form
+            form.Controls.Add(messageLabel);
 
-            parentForm.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
+            form.BackColor = Color.FromArgb(41, 44, 51); // Set form background color
             messageLabel.ForeColor = Color.White; // Set text color
 
 
-            parentForm.StartPosition = FormStartPosition.CenterParent;
+            form.StartPosition = FormStartPosition.CenterParent;
 
-            // Show the parent form modally
-            using (messageLabel.Font) using (parentForm) parentForm.ShowDialog();
+            // Show the popup form modally
+            using (messageLabel.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>

@@ -28,17 +28,17 @@ namespace Playbook.Eksfiltrimi_Forms {
 		public void button1_Click(System.Object sender, EventArgs e) {
 			// The dialog sizes itself to its label. An auto-sized label does not wrap, so each
 			// "\n"-separated line sets the dialog's width.
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "SOC Kombëtar"
 			};
-			var new2 = new Label();
+			var label = new Label();
 			// A fixed border and no maximise box keep the user from resizing a dialog whose size
 			// comes from its text.
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Harton dhe mirëmban politika dhe procedura për zbulimin dhe reagimin ndaj incidenteve të " +
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Harton dhe mirëmban politika dhe procedura për zbulimin dhe reagimin ndaj incidenteve të " +
 				"rrjedhjes së të dhënave.\n" +
 				"b) Përdor platforma inteligjente që ndihmojnë në evidentimin e rrjedhjes së të dhënav" +
 				"e për të gjithë infrastrukturat kritike dhe të rëndësishme të informacionit në rrjetet kombëtare.\n" +
@@ -49,31 +49,31 @@ namespace Playbook.Eksfiltrimi_Forms {
 				"të implementuara dhe funksionale në nivel kombëtar.\n" +
 				"e) Lidh partneritet me organizata ndërkombëtare të sigurisë kibernetike për të qëndruar të informuar mbi kërcënimet e " +
 				"reja të eksfiltrimit dhe praktikat më të mira për zbulimin dhe mbrojtjen nga këto sulme.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
 			// The offset of 20,20 leaves a margin to the left of and above the text.
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
 			// This matches the main form's dark background, and white text keeps the label
 			// readable on it.
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
 			// ShowDialog with no owner takes the active window as owner, so CenterParent centres
 			// the dialog over this screen. ShowDialog blocks until the dialog is closed.
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
 		}
 		
 		public void button2_Click(System.Object sender, EventArgs e) {
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "SOC Sektorial"
 			};
-			var new2 = new Label();
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Krijon udhëzime për sektorin për mbrojtjen kundër eksfiltrimit të të dhënave, duke " +
+			var label = new Label();
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Krijon udhëzime për sektorin për mbrojtjen kundër eksfiltrimit të të dhënave, duke " +
 				"siguruar përputhjen me strategjitë kombëtare.\n" +
 				"b) Përdor mjete monitorimi si (DLP/IDS/IPS) të përshtatura për të zbuluar transferime të pazakonta të të dhënave, " +
 				"akses të paautorizuar dhe aktivitete të mundshme të eksfiltrimit.\n" +
@@ -82,26 +82,26 @@ namespace Playbook.Eksfiltrimi_Forms {
 				"d) Identifikon dhe siguron asetet më kritike të sektorit, që mund të jenë shënjestër për rrjedhjen e të dhënave.\n" +
 				"e) Përditëson rregullisht konfigurimet e sigurisë për paisjet e mbrojtjes (firewall) lidhur me kërcënimet më të reja " +
 				"mbi marrjen e të dhënave.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
 		}
 		
 		public void button3_Click(System.Object sender, EventArgs e) {
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "Operator"
 			};
-			var new2 = new Label();
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Zbaton kontrolle të forta aksesi, kriptimi dhe implementon sisteme mbrojtëse si " +
+			var label = new Label();
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Zbaton kontrolle të forta aksesi, kriptimi dhe implementon sisteme mbrojtëse si " +
 				"DLP për të parandaluar eksfiltrimin e paautorizuar të të dhënave.\n" +
 				"b) Trajnon stafin mbi rreziqet e lidhura me eksfiltrimin e të dhënave, duke përfshirë rëndësinë " +
 				"e respektimit të politikave të sigurisë së të dhënave.\n" +
@@ -112,14 +112,14 @@ namespace Playbook.Eksfiltrimi_Forms {
 				"   ii. Kriptimin e të dhënat të ndjeshme.\n" +
 				"   iii. Transferimin e të dhënave në mënyrë të sigurt.\n" +
 				"e) Ruan kopje rezervë të të dhënave kritike për të rikthyer shërbimet në rast incidenti të rrjedhjes së të dhënave.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
 		}
 		
 		/// <summary>
@@ -128,8 +128,8 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// </summary>
 		public void button4_Click(System.Object sender, EventArgs e) {
 			this.Close();
-			var new1 = new Eksfiltrimi();
-			new1.Show();
+			var form = new Eksfiltrimi();
+			form.Show();
 		}
 		
 		public void textBox1_TextChanged(System.Object sender, EventArgs e) {
@@ -157,7 +157,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// resources under "textBox1.Text".
 		/// </summary>
 		public void InitializeComponent() {
-			var new1 = new System.ComponentModel.ComponentResourceManager(typeof(Pergatitja));
+			var form = new System.ComponentModel.ComponentResourceManager(typeof(Pergatitja));
 			this.textBox1 = new TextBox();
 			this.label1 = new Label();
 			this.backgroundWorker1 = new BackgroundWorker();
@@ -178,7 +178,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 			this.textBox1.ScrollBars = ScrollBars.Vertical;
 			this.textBox1.Size = new Size(864, 243);
 			this.textBox1.TabIndex = 7;
-			this.textBox1.Text = new1.GetString("textBox1.Text");
+			this.textBox1.Text = form.GetString("textBox1.Text");
 			this.textBox1.TextChanged += new EventHandler(this.textBox1_TextChanged);
 			this.label1.AutoSize = true;
 			this.label1.Font = new Font("Century Gothic", 48F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

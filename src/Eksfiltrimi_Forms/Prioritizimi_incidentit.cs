@@ -29,76 +29,76 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// "\n"-separated line because the label does not wrap.
 		/// </summary>
 		public void button1_Click(System.Object sender, EventArgs e) {
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "SOC Kombëtar"
 			};
-			var new2 = new Label();
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Vlerëson rëndësinë e informacionit që ka rrjedhur bazuar në ndikimin e mundshëm të " +
+			var label = new Label();
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Vlerëson rëndësinë e informacionit që ka rrjedhur bazuar në ndikimin e mundshëm të " +
 				"tij në infrastrukturën kombëtare.\n" +
 				"b) Prioritizon përgjigjen ndaj incidentit, duke u fokusuar në ato raste që kanë potencial të lartë për të shkaktuar dëme " +
 				"në sisteme apo shërbime kritike.\n" +
 				"c) Koordinonhet me SOC-un sektorial për të siguruar që incidentet më kritike të trajtohen me shpejtësi.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
 		}
 		
 		public void button2_Click(System.Object sender, EventArgs e) {
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "SOC Sektorial"
 			};
-			var new2 = new Label();
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Vlerëson ndikimin e aktivitetit në shërbimet kritike të sektorit dhe prioritizoni sipas nevojës.\n" +
+			var label = new Label();
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Vlerëson ndikimin e aktivitetit në shërbimet kritike të sektorit dhe prioritizoni sipas nevojës.\n" +
 				"b) Komunikon prioritizimin te operatorët, duke siguruar një koordinim të përshtatshëm për përgjigjen ndaj rrjedhjes së të dhënave.\n" +
 				"c) Fokusohet në zbutjen e kërcënimeve më ndikimin më të lartë bazuar në vlerësimin e shërbimeve kritike.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
 		}
 		
 		/// <summary>
 		/// The operator dialog here is titled "Operatori", while the button text reads "Operator".
 		/// </summary>
 		public void button3_Click(System.Object sender, EventArgs e) {
-			var new1 = new Form {
+			var form = new Form {
 				AutoSize = true,
 				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				Text = "Operatori"
 			};
-			var new2 = new Label();
-			new1.FormBorderStyle = FormBorderStyle.FixedSingle;
-			new1.MaximizeBox = false;
-			new2.Text = "a) Vlerëson ndikimin e rrjedhjes së të dhënave në shërbimet operacionale dhe prioritizon veprimet e reagimit sipas " +
+			var label = new Label();
+			form.FormBorderStyle = FormBorderStyle.FixedSingle;
+			form.MaximizeBox = false;
+			label.Text = "a) Vlerëson ndikimin e rrjedhjes së të dhënave në shërbimet operacionale dhe prioritizon veprimet e reagimit sipas " +
 				"rrezikshmërisë së tij.\n" +
 				"b) Siguron që çdo ndërprerje e mundshme e shërbimeve të jetë menaxhuar dhe adresuar menjëherë.\n" +
 				"c) Raporton vendimet për prioritizim drejt SOC-ut sektorial, bazuar në analizime dhe arsyetime të sakta.";
-			new2.Font = new Font(new2.Font.FontFamily, 12);
-			new2.AutoSize = true;
-			new2.Location = new Point(20, 20);
-			new1.Controls.Add(new2);
-			new1.BackColor = ColorTranslator.FromHtml("#292c33");
-			new2.ForeColor = Color.White;
-			new1.StartPosition = FormStartPosition.CenterParent;
-			using (new2.Font) using (new1) new1.ShowDialog();
-			new2.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
+			label.Font = new Font(label.Font.FontFamily, 12);
+			label.AutoSize = true;
+			label.Location = new Point(20, 20);
+			form.Controls.Add(label);
+			form.BackColor = ColorTranslator.FromHtml("#292c33");
+			label.ForeColor = Color.White;
+			form.StartPosition = FormStartPosition.CenterParent;
+			using (label.Font) using (form) form.ShowDialog();
+			label.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
 				"b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +
 				"c) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
 		}
@@ -109,8 +109,8 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// </summary>
 		public void button5_Click(System.Object sender, EventArgs e) {
 			this.Close();
-			var new1 = new Eksfiltrimi();
-			new1.Show();
+			var form = new Eksfiltrimi();
+			form.Show();
 		}
 		
 		public void Prioritizimi_incidentit_Load(System.Object sender, EventArgs e) {

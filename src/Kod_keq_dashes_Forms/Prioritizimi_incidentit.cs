@@ -39,28 +39,28 @@ namespace Playbook.Kod_keq_dashes_Forms
         {
             // AutoSize with GrowAndShrink makes the popup fit the label, so longer duty text needs
             // no size change here.
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Kombëtar"
             };
-            Label val2 = new Label();
+            Label label = new Label();
             // A fixed border and no maximise box keep the popup at the size the label gives it.
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Vlerëson kritikalitetin e kodit keqdashës bazuar në ndikimin dhe ndalimin e mundshëm të shërbimeve në nivel kombëtar.\nb) Prioritizon reagimin ndaj incidentin bazuar në ashpërsinë dhe shtrirjen e ndikimit për gjitha infrastrukturat kritike dhe të rëndësishme.\nc) Koordinon menaxhimin e incidentit bazuar në përmbajten me ndikimin më të lartë.";
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Vlerëson kritikalitetin e kodit keqdashës bazuar në ndikimin dhe ndalimin e mundshëm të shërbimeve në nivel kombëtar.\nb) Prioritizon reagimin ndaj incidentin bazuar në ashpërsinë dhe shtrirjen e ndikimit për gjitha infrastrukturat kritike dhe të rëndësishme.\nc) Koordinon menaxhimin e incidentit bazuar në përmbajten me ndikimin më të lartë.";
             // Keeps the label's default font family and changes only the size, to 12 points.
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks until the popup is closed, so this screen cannot be used while it
             // is open.
-            using (val2.Font) using (val) val.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -69,24 +69,24 @@ namespace Playbook.Kod_keq_dashes_Forms
         public void button2_Click(object sender, EventArgs e)
         {
 
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Sektorial"
             };
-            Label val2 = new Label();
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Vlerëson ndikimin e incidentit në bazë të shërbimeve specifike të sektorit dhe i prioritizon ato.\nb) Komunikon prioritizimin me operatorët duke u siguruar që reagimi ndaj incidentit të jetë në të njejtën linjë.\nc) Fokusohet në uljen e nivelit të kërcënimeve në shërbimet operacionale e sektorit.";
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
-            using (val2.Font) using (val) val.ShowDialog();
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Vlerëson ndikimin e incidentit në bazë të shërbimeve specifike të sektorit dhe i prioritizon ato.\nb) Komunikon prioritizimin me operatorët duke u siguruar që reagimi ndaj incidentit të jetë në të njejtën linjë.\nc) Fokusohet në uljen e nivelit të kërcënimeve në shërbimet operacionale e sektorit.";
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -94,25 +94,25 @@ namespace Playbook.Kod_keq_dashes_Forms
         /// </summary>
         public void button3_Click(object sender, EventArgs e)
         {
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "Operatori"
             };
-            Label val2 = new Label();
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Vlerëson ndikimin e kodit keqdashës në shërbimet operacionale me fokus në shërbimet kritike.\nb) Prioritizon masat mbi reagimin ndaj incidentit dhe rikthen fillimisht sistemet më kritike dhe që kanë nivel risku më të lartë.\nc) Raporton vendimet dhe arsyetimet mbi prioritizimin drejt SOC sektorial.";
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
-            using (val2.Font) using (val) val.ShowDialog();
-            val2.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\nb) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\nc) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Vlerëson ndikimin e kodit keqdashës në shërbimet operacionale me fokus në shërbimet kritike.\nb) Prioritizon masat mbi reagimin ndaj incidentit dhe rikthen fillimisht sistemet më kritike dhe që kanë nivel risku më të lartë.\nc) Raporton vendimet dhe arsyetimet mbi prioritizimin drejt SOC sektorial.";
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
+            label.Text = "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\nb) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\nc) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
         }
 
         public void button5_Click(object sender, EventArgs e)
@@ -120,8 +120,8 @@ namespace Playbook.Kod_keq_dashes_Forms
             // Close disposes this form, and each click creates a new
             // overview instance.
             this.Close();
-            Kod_keqdashes val = new Kod_keqdashes();
-            val.Show();
+            Kod_keqdashes form = new Kod_keqdashes();
+            form.Show();
         }
         public void Prioritizimi_incidentit_Load(object sender, EventArgs e)
         {

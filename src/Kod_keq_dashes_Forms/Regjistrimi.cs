@@ -42,8 +42,8 @@ namespace Playbook.Kod_keq_dashes_Forms
             // Close disposes this form, and each click creates a new
             // overview instance.
             this.Close();
-            Kod_keqdashes val = new Kod_keqdashes();
-            val.Show();
+            Kod_keqdashes form = new Kod_keqdashes();
+            form.Show();
         }
 
         /// <summary>
@@ -51,26 +51,26 @@ namespace Playbook.Kod_keq_dashes_Forms
         /// </summary>
         public void button1_Click(object sender, EventArgs e)
         {
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Kombëtar"
             };
-            Label val2 = new Label();
+            Label label = new Label();
             // A fixed border and no maximise box keep the popup at the size the label sets.
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Regjistron incidentin në platformën e menaxhimit të incidenteve bashkë me detajet rreth incidentit.\nb) Përcakton personat që do të menaxhojnë incidentin duke përcaktuar për secilin rolet dhe përgjegjësitë në menaxhimin e incidentit.\nc) Koordinohet me SOC sektorial në mbledhjen e informacionit të nevojshëm rreth incidentit.";
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Regjistron incidentin në platformën e menaxhimit të incidenteve bashkë me detajet rreth incidentit.\nb) Përcakton personat që do të menaxhojnë incidentin duke përcaktuar për secilin rolet dhe përgjegjësitë në menaxhimin e incidentit.\nc) Koordinohet me SOC sektorial në mbledhjen e informacionit të nevojshëm rreth incidentit.";
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks until the popup is closed and centres it over its owner.
-            using (val2.Font) using (val) val.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -78,24 +78,24 @@ namespace Playbook.Kod_keq_dashes_Forms
         /// </summary>
         public void button2_Click(object sender, EventArgs e)
         {
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Sektorial"
             };
-            Label val2 = new Label();
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Regjistron incidentin në platformën e menaxhimit të mundësuar nga SOC kombëtar dhe siguron që operatorët e prekur të përfshihen në këtë proces duke ndihmuar me detaje shtesë.\nb) Siguron që të gjithë operatorët e prekur të jenë të përfshirë në procesin e regjistrimit.\nc) Mbledh dhe dërgon të dhënat mbi incidentin drejt SOC kombëtar, duke qendërzuar informacionin.";
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
-            using (val2.Font) using (val) val.ShowDialog();
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Regjistron incidentin në platformën e menaxhimit të mundësuar nga SOC kombëtar dhe siguron që operatorët e prekur të përfshihen në këtë proces duke ndihmuar me detaje shtesë.\nb) Siguron që të gjithë operatorët e prekur të jenë të përfshirë në procesin e regjistrimit.\nc) Mbledh dhe dërgon të dhënat mbi incidentin drejt SOC kombëtar, duke qendërzuar informacionin.";
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         /// <summary>
@@ -103,24 +103,24 @@ namespace Playbook.Kod_keq_dashes_Forms
         /// </summary>
         public void button3_Click(object sender, EventArgs e)
         {
-            Form val = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "Operatori"
             };
-            Label val2 = new Label();
-            val.FormBorderStyle = FormBorderStyle.FixedSingle;
-            val.MaximizeBox = false;
-            val2.Text = "a) Dokumenton hapat e ndërmarra në menaxhimin e incidentit dhe e rregjistron atë në platformën e menaxhimit të incidentit.\nb) Regjistron incidentin në platformën e menaxhimit të incidentit sipas procedurës.\nc) Raporton incidentin për SOC kombëtar dhe atë sektorial.";
-            val2.Font = new Font(val2.Font.FontFamily, 12f);
-            val2.AutoSize = true;
-            val2.Location = new Point(20, 20);
-            val.Controls.Add(val2);
-            val.BackColor = Color.FromArgb(41, 44, 51);
-            val2.ForeColor = Color.White;
-            val.StartPosition = FormStartPosition.CenterParent;
-            using (val2.Font) using (val) val.ShowDialog();
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text = "a) Dokumenton hapat e ndërmarra në menaxhimin e incidentit dhe e rregjistron atë në platformën e menaxhimit të incidentit.\nb) Regjistron incidentin në platformën e menaxhimit të incidentit sipas procedurës.\nc) Raporton incidentin për SOC kombëtar dhe atë sektorial.";
+            label.Font = new Font(label.Font.FontFamily, 12f);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void Regjistrimi_Load_1(object sender, EventArgs e)

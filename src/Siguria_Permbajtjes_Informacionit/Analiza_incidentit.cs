@@ -38,14 +38,14 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             // A new dialog is built on every click, so nothing carries over between openings.
             // AutoSize with GrowAndShrink fits the window to the label, and FixedSingle with
             // MaximizeBox off keeps the user from resizing it.
-            Form form1 = new Form();
-            Label label1 = new Label();
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
-            form1.Text = "SOC Kombëtar";
-            form1.MaximizeBox = false;
-            label1.Text = "a) Kryen analizë të plotë të incidentit, duke u fokusuar në burimin e tij, metodën dhe ndikimin në sigurinë kombëtare të informacionit.\n" +
+            Form form = new Form();
+            Label label = new Label();
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.Text = "SOC Kombëtar";
+            form.MaximizeBox = false;
+            label.Text = "a) Kryen analizë të plotë të incidentit, duke u fokusuar në burimin e tij, metodën dhe ndikimin në sigurinë kombëtare të informacionit.\n" +
                          "b) Bashkëpunon me partnerët ndërkombëtarë dhe agjencitë e inteligjencës për të mbledhur informacione shtesë.\n" +
                          "c) Analizon dhe shpërndan indikatorët e kompromentimit në të gjitha infrastrukturat kritike dhe të rëndësishme.\n" +
                          "d) Shpërndan rezultatet e analizës me SOC sektoriale për të ndihmuar në reagimin më të shpejtë ndaj incidentit.";
@@ -53,74 +53,74 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
 
 
             // Only the size changes here; the family stays the label's default font.
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
             // ShowDialog blocks this screen until the box is closed. CenterParent centres it over
             // the window that is active at that moment.
-            form1.StartPosition = FormStartPosition.CenterParent;
-            using (label1.Font) using (form1) form1.ShowDialog();
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
-            Form form1 = new Form();
-            Label label1 = new Label();
+            Form form = new Form();
+            Label label = new Label();
 
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
-            form1.Text = "SOC Sektorial";
-            form1.MaximizeBox = false;
-            label1.Text = "d) Kryen analiza specifike për sektorin e prekur, duke shfrytëzuar informacionet e mbledhura dhe inteligjencën e kërcënimeve.\n" +
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.Text = "SOC Sektorial";
+            form.MaximizeBox = false;
+            label.Text = "d) Kryen analiza specifike për sektorin e prekur, duke shfrytëzuar informacionet e mbledhura dhe inteligjencën e kërcënimeve.\n" +
                         "e) Identifikon dobësitë e shfrytëzuara dhe sugjeron strategji për përmirësimin e sigurisë në nivel sektori.\n" +
                         "f) Shpërndan detaje nga analiza e kryer drejt operatorëve dhe SOC-ut kombëtar për të ofruar informacion të detajuar rreth incidentit.";
 
 
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
-            form1.StartPosition = FormStartPosition.CenterParent;
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
 
 
-            using (label1.Font) using (form1) form1.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
 
         }
         public void button3_Click(object sender, EventArgs e)
         {
-            Form form1 = new Form();
-            Label label1 = new Label();
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
+            Form form = new Form();
+            Label label = new Label();
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
 
-            form1.Text = "Operator";
-            form1.MaximizeBox = false;
-            label1.Text = "a) Analizon incidentin në nivel operativ, duke evidentuar ndikimin mbi sistemet kritike dhe përmbajtjen e informacionit.\n" +
+            form.Text = "Operator";
+            form.MaximizeBox = false;
+            label.Text = "a) Analizon incidentin në nivel operativ, duke evidentuar ndikimin mbi sistemet kritike dhe përmbajtjen e informacionit.\n" +
                         "b) Analizon nëse incidenti ka ardhur nga persona të brendshëm të infrastrukturës apo jo.\n" +
                         "c) Analizon log-et për të gjetur pikën e hyrjes, dhe të gjithë indikatorët që ndikojnë në kompromentimin e sistemit.\n" +
                         "d) Mbledh dhe analizon log-et për identifikimin e burimeve keqdashëse dhe ndan rezultatet me SOC-et.";
 
 
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
-            form1.StartPosition = FormStartPosition.CenterParent;
-            using (label1.Font) using (form1) form1.ShowDialog();
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
 
         }
 

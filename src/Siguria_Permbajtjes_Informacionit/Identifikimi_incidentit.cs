@@ -47,91 +47,91 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
 
             // Each role box is built fresh per click and sized to its label. The fixed border and
             // the disabled maximize button keep it at that size.
-            Form form1 = new Form();
-            Label label1 = new Label();
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
-            form1.Text = "SOC Kombëtar";
-            form1.MaximizeBox = false;
-            label1.Text = "a) Konfirmon incidentin e sigurisë së përmbajtjes përmes analizës së log-eve, të dhënave të sistemit dhe treguesve të tjerë.\n" +
+            Form form = new Form();
+            Label label = new Label();
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.Text = "SOC Kombëtar";
+            form.MaximizeBox = false;
+            label.Text = "a) Konfirmon incidentin e sigurisë së përmbajtjes përmes analizës së log-eve, të dhënave të sistemit dhe treguesve të tjerë.\n" +
                          "b) Koordinohet me SOC-et sektoriale për të sinkronizuar të dhënat e identifikimit dhe për të krijuar një pasqyrë të plotë të incidentit në shkallë kombëtare.\n" +
                          "c) Njofton SOC-et përkatëse sektoriale dhe operatorët rreth incidentit të identifikuar dhe ndikimeve të mundshme.";
 
 
 
             // Keeps the label's default font family and raises only the size, to 12 points.
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
-            form1.StartPosition = FormStartPosition.CenterParent;
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
             // Modal, so this screen takes no input until the box is closed. The box centres on the
             // window active when it opens.
-            using (label1.Font) using (form1) form1.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
 
         }
 
         public void button2_Click(object sender, EventArgs e)
         {
-            Form form1 = new Form();
-            Label label1 = new Label();
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
+            Form form = new Form();
+            Label label = new Label();
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
 
-            form1.Text = "SOC Sektorial";
-            form1.MaximizeBox = false;
-            label1.Text = "a) Verifikon incidentin e raportuar nga operatorët dhe vlerëson ndikimin e tij në asetet e sektorit.\n" +
+            form.Text = "SOC Sektorial";
+            form.MaximizeBox = false;
+            label.Text = "a) Verifikon incidentin e raportuar nga operatorët dhe vlerëson ndikimin e tij në asetet e sektorit.\n" +
                         "b) Koordinohet me operatorët për të përcaktuar shkallën e incidentit brenda sektorit.\n" +
                         "c) Jep informacion të detajuar të incidentit drejt SOC-ut kombëtar për një analizë më të thelluar.";
 
 
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
-            form1.StartPosition = FormStartPosition.CenterParent;
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
 
 
-            using (label1.Font) using (form1) form1.ShowDialog();
+            using (label.Font) using (form) form.ShowDialog();
 
         }
 
         public void button3_Click(object sender, EventArgs e)
         {
-            Form form1 = new Form();
-            Label label1 = new Label();
-            form1.AutoSize = true;
-            form1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form1.FormBorderStyle = FormBorderStyle.FixedSingle;
+            Form form = new Form();
+            Label label = new Label();
+            form.AutoSize = true;
+            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
 
-            form1.Text = "Operator";
-            form1.MaximizeBox = false;
-            label1.Text = "a) Identifikon dhe dokumenton incidentin, duke përfshirë burimin, metodën dhe objektivat e mundshme bazuar në analizën e log-eve dhe aktivitetit në sistem.\n" +
+            form.Text = "Operator";
+            form.MaximizeBox = false;
+            label.Text = "a) Identifikon dhe dokumenton incidentin, duke përfshirë burimin, metodën dhe objektivat e mundshme bazuar në analizën e log-eve dhe aktivitetit në sistem.\n" +
                         "b) Identifikon skedarët e aksesuar, modifikuar apo fshirë në mënyrë të paautorizuar.\n" +
                         "c) Identifikon indikatorët e kompromentimi si: IP, domain, hash, email etj.\n" +
                         "d) Identifikon sistemet e prekura dhe raporton incidentin drejt SOC-ut Sektorial, duke ofruar të gjitha të dhënat përkatëse dhe gjetjet fillestare.";
 
 
-            label1.Font = new Font(label1.Font.FontFamily, 12);
+            label.Font = new Font(label.Font.FontFamily, 12);
 
-            label1.AutoSize = true;
-            label1.Location = new Point(20, 20);
-            form1.Controls.Add(label1);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
 
-            form1.BackColor = Color.FromArgb(41, 44, 51);
-            label1.ForeColor = Color.White;
-            form1.StartPosition = FormStartPosition.CenterParent;
-            using (label1.Font) using (form1) form1.ShowDialog();
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
 
         }
 

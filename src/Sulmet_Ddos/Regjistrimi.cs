@@ -22,79 +22,79 @@ namespace Playbook.Sulmet_Ddos
         }
         public void button1_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Kombëtar"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a) Regjistron si incident sulmin vëllimor në sistemin kombëtar të menaxhimit të incidenteve, " +
                 "duke siguruar që të gjitha të dhënat e mbledhura të jenë të regjistruara.\n" +
                 "b) Cakton personat përgjegjës që do ndjekin incidentin dhe përcakton rolet dhe përgjegjësitë e tyre për t'u " +
                 "përgjigjur ndaj sulmit.\n" +
                 "c) Koordinohet me SOC-un sektorial për të mbledhur informacion shtesë dhe për të siguruar që incidenti të jetë " +
                 "dokumentuar plotësisht.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Sektorial"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a) Regjistron sulmin vëllimor brenda platformës sektoriale të menaxhimit të incidenteve, bazuar në dokumentacion.\n" +
                 "b) Siguron që të gjithë operatorët e prekur të jenë të përfshirë në procesin e regjistrimit.\n" +
                 "c) Dërgon informacionet dhe detajet e incidentit të mbledhura te SOC kombëtar për të qendërzuar informacionin.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void button3_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "Operatori"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a. Dokumenton sulmin vëllimor dhe çdo gjetje fillestare bazuar në të dhënat e mbledhura.\n" +
                 "b. Siguron regjistrimin e duhur në sistemin e menaxhimit të incidenteve sipas udhëzimeve sektoriale.\n" +
                 "c. Raporton incidentin te SOC Sektoriale dhe SOC Kombëtare me të gjitha detajet përkatëse.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
 
         public void Regjistrimi_Load_1(object sender, EventArgs e)

@@ -22,76 +22,76 @@ namespace Playbook.Sulmet_Ddos
         }
         public void button1_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Kombëtar"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a) Ndihmon në rikthimin e çdo shërbimeve apo sistemeve të prekura nga sulmi vëllimor në operacione normale.\n" +
                 "b) Koordinohet me SOC-un sektorial për të siguruar që të gjitha shërbimet e prekura të rikuperohen plotësisht.\n" +
                 "c) Monitoron sistemet gjatë dhe pas rikuperimit për të siguruar stabilitetin dhe për të parandaluar incidente të ardhshme.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
         public void button2_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "SOC Sektorial"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a) Ndihmon në rikuperimin e shërbimeve specifike sektoriale, duke prioritizuar shërbimet dhe sistemet më kritike të prekura.\n" +
                 "b) Mbështet operatorët në rikthimin e shërbimeve në kapacitetin e plotë operacional.\n" +
                 "c) Komunikon statusin e rikuperimit dhe çdo çështje në vazhdim te SOC-un kombëtar dhe palët e treta të përfshira në incident.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
         }
         public void button3_Click(object sender, EventArgs e)
         {
-            Form materialForm = new Form
+            Form form = new Form
             {
                 AutoSize = true,
                 AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Text = "Operatori"
             };
-            Label materialText = new Label();
-            materialForm.FormBorderStyle = FormBorderStyle.FixedSingle;
-            materialForm.MaximizeBox = false;
-            materialText.Text =
+            Label label = new Label();
+            form.FormBorderStyle = FormBorderStyle.FixedSingle;
+            form.MaximizeBox = false;
+            label.Text =
                 "a) Fillon procesin e rikuperimit për shërbimet e prekura nga sulmi vëllimor, duke ndjekur planet e rikuperimit të vendosura.\n" +
                 "b) Verifikon integritetin dhe funksionalitetin e shërbimeve të rikuperuara para se të rifillojnë operacionet normale.\n" +
                 "c) Dokumenton dhe raporton progresin e rikuperimit dhe çdo problematikë drejt SOC-ut sektorial për ndihmë të mëtejshme.";
-            materialText.Font = new Font(materialText.Font.FontFamily, 12);
-            materialText.AutoSize = true;
-            materialText.Location = new Point(20, 20);
-            materialForm.Controls.Add(materialText);
-            materialForm.BackColor = Color.FromArgb(41, 44, 51);
-            materialText.ForeColor = Color.White;
-            materialForm.StartPosition = FormStartPosition.CenterParent;
-            using (materialText.Font) using (materialForm) materialForm.ShowDialog();
-            materialText.Text =
+            label.Font = new Font(label.Font.FontFamily, 12);
+            label.AutoSize = true;
+            label.Location = new Point(20, 20);
+            form.Controls.Add(label);
+            form.BackColor = Color.FromArgb(41, 44, 51);
+            label.ForeColor = Color.White;
+            form.StartPosition = FormStartPosition.CenterParent;
+            using (label.Font) using (form) form.ShowDialog();
+            label.Text =
                     "a) Shfrytëzon informacionet paraprake të ofruara nga operatorët dhe i raporton drejt SOC-ut kombëtar.\n" +
                     "b) Koordinohet drejtpërdrejt me operatorët për të siguruar që informacionet kritike rreth incidentit të ndahen në kohë sa më të shpejtë dhe me saktësi për të optimizuar përgjigjen operacionale.\n" +
                     "c) Kryen takime të rregullta me operatorët dhe SOC-et e tjera sektoriale për të harmonizuar veprimet dhe për të përditësuar strategjitë e mbrojtjes gjatë incidentit.";
