@@ -25,8 +25,7 @@ namespace Playbook
         public void Open(Func<Form> next)
         {
             this.Close();
-            Form nextpage = next();
-            nextpage.Show();
+            next().Show();
         }
 
         public void InitializeComponent(string title, Func<Form> back, (string Text, Func<Form> Next)[] targets)

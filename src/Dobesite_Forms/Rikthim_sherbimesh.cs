@@ -28,8 +28,7 @@ namespace Playbook.Dobesite_Forms
         public void button5_Click(object sender, EventArgs e)
         {
             this.Close();
-            Dobesite form = new Dobesite();
-            form.Show();
+            new Dobesite().Show();
         }
 
         /// <summary>

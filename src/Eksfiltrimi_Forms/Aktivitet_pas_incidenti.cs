@@ -115,8 +115,7 @@ namespace Playbook.Eksfiltrimi_Forms
             // This page is closed, which disposes it, and a new overview instance is created on every
             // click.
             Close();
-            Eksfiltrimi eksfiltrimi = new Eksfiltrimi();
-            eksfiltrimi.Show();
+            new Eksfiltrimi().Show();
         }
 
         public void Aktivitet_pas_incidenti_Load_1(object sender, EventArgs e)

@@ -115,8 +115,7 @@ namespace Playbook.Eksfiltrimi_Forms
             // Closes this page, which disposes it, then shows a newly created overview each
             // time.
             Close();
-            Eksfiltrimi eksfiltrimi = new Eksfiltrimi();
-            eksfiltrimi.Show();
+            new Eksfiltrimi().Show();
         }
 
         public void Analiza_incidentit_Load_1(object sender, EventArgs e)

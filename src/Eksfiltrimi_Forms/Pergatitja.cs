@@ -128,8 +128,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// </summary>
 		public void button4_Click(System.Object sender, EventArgs e) {
 			this.Close();
-			var form = new Eksfiltrimi();
-			form.Show();
+			new Eksfiltrimi().Show();
 		}
 		
 		public void textBox1_TextChanged(System.Object sender, EventArgs e) {

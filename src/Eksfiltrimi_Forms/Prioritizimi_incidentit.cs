@@ -109,8 +109,7 @@ namespace Playbook.Eksfiltrimi_Forms {
 		/// </summary>
 		public void button5_Click(System.Object sender, EventArgs e) {
 			this.Close();
-			var form = new Eksfiltrimi();
-			form.Show();
+			new Eksfiltrimi().Show();
 		}
 		
 		public void Prioritizimi_incidentit_Load(System.Object sender, EventArgs e) {

@@ -42,8 +42,7 @@ namespace Playbook.Kod_keq_dashes_Forms
             // Close disposes this form, and each click creates a new
             // overview instance.
             this.Close();
-            Kod_keqdashes form = new Kod_keqdashes();
-            form.Show();
+            new Kod_keqdashes().Show();
         }
 
         /// <summary>

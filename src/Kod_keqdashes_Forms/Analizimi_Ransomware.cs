@@ -20,9 +20,7 @@ namespace Playbook.Kod_keqdashes_Forms
             // Closes, and so disposes, this form; each click also builds a fresh Analiza_incidentit
             // rather than reusing one.
             this.Close(); 
-            Kod_keq_dashes_Forms.Analiza_incidentit analiza = new Kod_keq_dashes_Forms.Analiza_incidentit();
-            
-            analiza.Show();
+            new Kod_keq_dashes_Forms.Analiza_incidentit().Show();
         }
         public void button1_Click(object sender, EventArgs e) 
     {

@@ -20,9 +20,7 @@ namespace Playbook.Kod_keqdashes_Forms
             // This form is closed, which disposes it, and a new Identifikimi_incidentit is created
             // on every click.
             this.Close(); 
-            Kod_keq_dashes_Forms.Identifikimi_incidentit identifikimi = new Kod_keq_dashes_Forms.Identifikimi_incidentit();
-            
-            identifikimi.Show();
+            new Kod_keq_dashes_Forms.Identifikimi_incidentit().Show();
         }
         public void button1_Click(object sender, EventArgs e) 
     {

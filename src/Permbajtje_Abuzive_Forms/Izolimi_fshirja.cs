@@ -120,8 +120,7 @@ namespace Playbook.Permbajtje_Abuzive_Forms
         public void button5_Click(object sender, System.EventArgs e)
         {
             Close();
-            Permbajtje_abuzive Permbajtje_abuzive = new Permbajtje_abuzive();
-            Permbajtje_abuzive.Show();
+            new Permbajtje_abuzive().Show();
         }
 
         public void Izolimi_fshirja_Load_1(object sender, System.EventArgs e)

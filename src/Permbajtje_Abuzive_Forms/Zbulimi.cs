@@ -110,8 +110,7 @@ public class Zbulimi : Form
     {
         // This menu is closed, which disposes it. Every press builds a new Permbajtje_abuzive.
         Close();
-        Permbajtje_abuzive permbajtje_abuzive = new Permbajtje_abuzive();
-        permbajtje_abuzive.Show();
+        new Permbajtje_abuzive().Show();
     }
 
     public void Zbulimi_Load(object sender, EventArgs e)

@@ -34,8 +34,7 @@ public class Aktiviteti_pas_incident_nderhyrje : Form
     {
         // This form is closed, which disposes it. Every press builds a new Nderhyrjet.
         Close();
-        Nderhyrjet nderhyrjet = new Nderhyrjet();
-        nderhyrjet.Show();
+        new Nderhyrjet().Show();
     }
 
     public void button1_Click(object sender, EventArgs e)

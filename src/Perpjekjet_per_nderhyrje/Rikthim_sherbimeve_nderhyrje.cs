@@ -34,8 +34,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
         private void button4_Click(object sender, EventArgs e)
         {
             Close();
-            Nderhyrjet n = new Nderhyrjet();
-            n.Show();
+            new Nderhyrjet().Show();
         }
 
         public void button1_Click(object sender, EventArgs e)

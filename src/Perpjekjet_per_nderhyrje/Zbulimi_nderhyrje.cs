@@ -34,8 +34,7 @@ namespace Playbook.Perpjekjet_per_nderhyrje
         private void button5_Click(object sender, EventArgs e)
         {
             this.Close();
-            Nderhyrjet n = new Nderhyrjet();
-            n.Show();
+            new Nderhyrjet().Show();
         }
 
         public void button1_Click(object sender, EventArgs e)

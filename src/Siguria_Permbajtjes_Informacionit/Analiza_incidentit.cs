@@ -129,8 +129,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
             // The screen is closed, which disposes it. A fresh menu form is created on every press, so
             // the menu keeps no state from earlier visits.
             this.Close();
-            Siguria_permbajtjes_informacionit siguria = new Siguria_permbajtjes_informacionit();
-            siguria.Show();
+            new Siguria_permbajtjes_informacionit().Show();
         }
 
         /// <summary>

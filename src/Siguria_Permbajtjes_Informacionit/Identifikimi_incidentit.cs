@@ -38,8 +38,7 @@ namespace Playbook.Siguria_Permbajtjes_Informacionit
         public void button5_Click(object sender, EventArgs e)
         {
             this.Close();
-            Siguria_permbajtjes_informacionit siguria = new Siguria_permbajtjes_informacionit();
-            siguria.Show();
+            new Siguria_permbajtjes_informacionit().Show();
         }
 
         public void button1_Click(object sender, EventArgs e)

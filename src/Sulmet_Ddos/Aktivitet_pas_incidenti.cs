@@ -142,8 +142,7 @@ namespace Playbook.Sulmet_Ddos
             // This form is closed, which disposes it. A new overview form is
             // created on every click.
             this.Close();
-            Sulmet_ddos nextpage = new Sulmet_ddos();
-            nextpage.Show();
+            new Sulmet_ddos().Show();
         }
 
        

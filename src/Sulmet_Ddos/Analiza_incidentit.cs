@@ -146,8 +146,7 @@ namespace Playbook.Sulmet_Ddos
             // This form is closed, which disposes it. Each click creates a
             // new overview form.
             this.Close();
-            Sulmet_ddos nextpage = new Sulmet_ddos();
-            nextpage.Show();
+            new Sulmet_ddos().Show();
         }
 
 

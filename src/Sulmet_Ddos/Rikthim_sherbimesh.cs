@@ -17,8 +17,7 @@ namespace Playbook.Sulmet_Ddos
         public void button5_Click(object sender, EventArgs e)
         {
             this.Close();
-            Sulmet_ddos t = new Sulmet_ddos();
-            t.Show();
+            new Sulmet_ddos().Show();
         }
         public void button1_Click(object sender, EventArgs e)
         {

@@ -210,8 +210,7 @@ namespace Playbook.Te_tjera_Forms
             // This screen is closed, which disposes it, and every click creates a fresh Te_tjera menu
             // instead of reusing an existing one.
             this.Close();
-            var Te_tjera = new Te_tjera();
-            Te_tjera.Show();
+            new Te_tjera().Show();
         }
 
         #region Disposawn

@@ -47,8 +47,7 @@ namespace Playbook.Te_tjera_Forms
             // Closes this screen, which disposes it, and opens a new Te_tjera instance on every
             // click.
             this.Close();
-            var Te_tjera = new Te_tjera();
-            Te_tjera.Show();
+            new Te_tjera().Show();
         }
 
         // Event handler for when the first button is clicked
