@@ -322,12 +322,12 @@ namespace Playbook.Te_tjera_Forms
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(41, 44, 51);
             this.ClientSize = new Size(901, 392);
-            this.Controls.Add((Control)this.button5);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.button4);
-            this.Controls.Add((Control)this.button3);
-            this.Controls.Add((Control)this.button2);
-            this.Controls.Add((Control)this.button1);
+            this.Controls.Add(this.button5);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button1);
             this.MaximizeBox = false;
             this.Name = "Kategorizim_incidenti";
             this.StartPosition = FormStartPosition.CenterScreen;
