@@ -13,9 +13,7 @@ namespace Playbook.Te_tjera_Forms
     /// </summary>
     public class Izolimi_fshirja : Form
     {
-
-        //Deklarimi
-        #region D
+        #region Deklarimi
         public IContainer components;
         public Label label1;
         public BackgroundWorker backgroundWorker1;
@@ -62,7 +60,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Koordinohet me SOC-un sektorial dhe operatorët për të izoluar burimin e incidentit kryesisht në rastet kur ai vjen nga palët e treta." + "\n" +
                 "b) Ofron udhëzime teknike për izolimin e sistemeve të prekur dhe mbylljen e shërbimeve të rrezikuara, duke marrë në konsideratë ndikimet mbi operacionet kombëtare." + "\n" +
@@ -119,7 +117,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Implementon masa të menjëhershme për izolimin e sistemeve të prekura brenda sektorit, duke ndërprerë lidhjet me palët e treta që janë bërë shkak i incidentit, deri në momentin që çështja merr zgjidhje." + "\n" +
                 "b) Harton dhe shpërndan udhëzime të detajuara për operatorët e sektorit për të kryer izolimin e duhur të pajisjeve, sistemeve dhe rrjeteve të prekur." + "\n" +
@@ -171,7 +169,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Kryen izolimin e shpejtë të sistemeve të prekura për të parandaluar përhapjen e mëtejshme të incidentit në infrastrukturën e brendshme." + "\n" +
                 "b) Ndërpret të gjitha shërbimet e prekura dhe siguron izolimin e rrjeteve të brendshme dhe pajisjeve për të shmangur rreziqe të tjera të mundshme." + "\n" +
@@ -213,7 +211,7 @@ namespace Playbook.Te_tjera_Forms
             new Te_tjera().Show();
         }
 
-        #region Disposawn
+        #region Dispose
         /// <summary>
         /// Components are released only on an explicit Dispose (disposing true); base.Dispose
         /// always runs so the window handle and child controls are freed.

@@ -13,8 +13,7 @@ namespace Playbook.Te_tjera_Forms
     /// </summary>
     public class Kategorizim_incidenti : Form
     {
-        //Deklarimi
-        #region D
+        #region Deklarimi
         public IContainer components;
         public Label label1;
         public BackgroundWorker backgroundWorker1;
@@ -70,7 +69,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Kategorizon incidentin bazuar në natyrën dhe ndikimin e tij, si dështim i sistemit ose incident i lidhur me palë të treta apo fatkeqsi natyrore." + "\n" +
                 "b) Analizon ndikimin e mundshëm të incidentit në infrastrukturën kombëtare dhe cakton një nivel të rrezikshmërisë." + "\n" +
@@ -124,7 +123,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Konfirmon kategorizimin e incidentit dhe komunikon atë brenda sektorit përkatës." + "\n" +
                 "b) Siguron që operatorët të ndjekin procedurat e përcaktuara për menaxhimin e rrjedhjes së të dhënave." + "\n" +
@@ -175,7 +174,7 @@ namespace Playbook.Te_tjera_Forms
             informationDisplayForm.MaximizeBox = false;
 
             // Set the information for the label
-            #region C
+            #region Teksti
 
             informationLabel.Text = "a) Raporton incidentin dhe siguron që të gjitha informacionet çojnë në kategorizimin e tij." + "\n" +
                 "b) Vlerëson ndikimin e incidentit në proceset operacionale dhe sigurinë e të dhënave të organizatës." + "\n" +
@@ -215,7 +214,7 @@ namespace Playbook.Te_tjera_Forms
 
         }
 
-        #region Disposawn
+        #region Dispose
         /// <summary>
         /// The container is disposed only when disposing is true; base.Dispose always runs to
         /// release the handle and child controls.
