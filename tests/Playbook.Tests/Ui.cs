@@ -35,7 +35,7 @@ namespace Playbook.Tests
         /// <summary>The one screen that is visible.</summary>
         public static Form Showing() => Application.OpenForms.Cast<Form>().Single(f => f.Visible);
 
-        /// <summary>Clicks a button and asserts that it hides its screen and shows a new one of the given type.</summary>
+        /// <summary>Clicks a button and asserts that its screen is no longer visible and a new one of the given type shows.</summary>
         public static Form ClickTo(Form form, string button, Type next)
         {
             Click(form, button);
